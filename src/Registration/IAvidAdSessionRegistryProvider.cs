@@ -1,0 +1,2 @@
+namespace Com.Bravenix.Avid.Library.Dalmenex.Registration {
+}
