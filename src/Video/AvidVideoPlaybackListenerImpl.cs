@@ -40,7 +40,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video
         [global::Android.Runtime.Register("AD_PLAYING")]
         public const string AdPlaying = (string)"AdPlaying";
         [global::Android.Runtime.Register("AD_REMAINING_TIME")]
-        public const string AdRemainingTime = (string)"adDuration";
+        public const string AdRemainingTime = (string)"adRemainingTime";
         [global::Android.Runtime.Register("AD_SKIPPED")]
         public const string AdSkipped = (string)"AdSkipped";
         [global::Android.Runtime.Register("AD_STARTED")]
