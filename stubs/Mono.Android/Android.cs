@@ -79,6 +79,9 @@ namespace Android.Views {
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw=true)]
 	public class ViewGroup : View {
+		static IntPtr java_class_handle;
+		internal static new IntPtr class_ref => JNIEnv.FindClass ("android/view/ViewGroup", ref java_class_handle);
+
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public ViewGroup (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -87,7 +90,7 @@ namespace Android.Views {
 		}
 
 		public virtual void AddView (View child) =>
-			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/ViewGroup"), "addView", "(Landroid/view/View;)V"), new JValue (child));
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addView", "(Landroid/view/View;)V"), new JValue (child));
 	}
 }
 
