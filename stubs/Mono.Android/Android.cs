@@ -50,17 +50,15 @@ namespace Android.Views {
 
 		public View (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			Create ("android/view/View", context);
+			Create (class_ref, context);
 		}
 
-		// Makes the Java object of the named class with its (Context) constructor.
-		protected void Create (string className, Android.Content.Context context)
+		// Makes the Java object of the class klass with its (Context) constructor.
+		protected void Create (IntPtr klass, Android.Content.Context context)
 		{
-			IntPtr klass = JNIEnv.FindClass (className);
 			IntPtr id_ctor = JNIEnv.GetMethodID (klass, "<init>", "(Landroid/content/Context;)V");
 			SetHandle (JNIEnv.StartCreateInstance (klass, id_ctor, new JValue (context)), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, klass, id_ctor, new JValue (context));
-			JNIEnv.DeleteLocalRef (klass);
 		}
 
 		public void Layout (int l, int t, int r, int b) =>
@@ -86,7 +84,7 @@ namespace Android.Views {
 
 		public ViewGroup (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			Create ("android/view/ViewGroup", context);
+			Create (class_ref, context);
 		}
 
 		public virtual void AddView (View child) =>
@@ -109,7 +107,7 @@ namespace Android.Webkit {
 
 		public WebView (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			Create ("android/webkit/WebView", context);
+			Create (class_ref, context);
 		}
 
 		public virtual string Url => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getUrl", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
