@@ -16,6 +16,10 @@ namespace java.lang {
 		public string name () => enumName;
 		public int ordinal () => enumOrdinal;
 		public override string ToString () => enumName;
+
+		// Enum.valueOf: the constant of that name, else IllegalArgumentException.
+		protected static T valueOf<T> (T[] values, string name) where T : Enum =>
+			System.Array.Find (values, value => value.name () == name) ?? throw new System.ArgumentException ("No enum constant " + typeof (T).Name + "." + name);
 	}
 
 	public sealed class Integer {

@@ -16,8 +16,7 @@ namespace com.bravenix.avid.library.dalmenex.walking {
 
 		public static ViewType[] values () => new [] { AD_VIEW, OBSTRUCTION_VIEW, UNDERLYING_VIEW };
 
-		public static ViewType valueOf (string name) =>
-			System.Array.Find (values (), value => value.name () == name) ?? throw new System.ArgumentException ("No enum constant ViewType." + name);
+		public static ViewType valueOf (string name) => valueOf (values (), name);
 	}
 
 	public class AvidAdViewCache {

@@ -9,8 +9,7 @@ namespace com.bravenix.avid.library.dalmenex.session.@internal {
 
 		public static MediaType[] values () => new [] { DISPLAY, VIDEO };
 
-		public static MediaType valueOf (string name) =>
-			System.Array.Find (values (), value => value.name () == name) ?? throw new System.ArgumentException ("No enum constant MediaType." + name);
+		public static MediaType valueOf (string name) => valueOf (values (), name);
 	}
 
 	public sealed class SessionType : java.lang.Enum {
@@ -23,7 +22,6 @@ namespace com.bravenix.avid.library.dalmenex.session.@internal {
 
 		public static SessionType[] values () => new [] { DISPLAY, VIDEO, MANAGED_DISPLAY, MANAGED_VIDEO };
 
-		public static SessionType valueOf (string name) =>
-			System.Array.Find (values (), value => value.name () == name) ?? throw new System.ArgumentException ("No enum constant SessionType." + name);
+		public static SessionType valueOf (string name) => valueOf (values (), name);
 	}
 }
