@@ -60,11 +60,9 @@ namespace Android.Runtime {
 	}
 
 	public static class TypeManager {
-		static readonly List<string> packages = new List<string> ();
-
+		// Nothing to keep: GetObject finds managed types by their [Register] names.
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
-			TypeManager.packages.AddRange (packages);
 		}
 
 		// mappings holds "javaType:managedType" entries.
