@@ -143,9 +143,8 @@ namespace Android.Runtime {
 
 		// Member ids
 
-		static IntPtr MemberId (IntPtr jclass, string name, string sig, bool isStatic, bool isField)
+		static IntPtr MemberId (Type type, string name, string sig, bool isStatic, bool isField)
 		{
-			var type = (Type) Deref (jclass);
 			string key = type.AssemblyQualifiedName + "|" + name + "|" + sig + "|" + isStatic;
 			lock (gate) {
 				if (memberIds.TryGetValue (key, out IntPtr id))
@@ -204,9 +203,9 @@ namespace Android.Runtime {
 			throw new ArgumentException ("Bad JNI signature " + sig);
 		}
 
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => MemberId (kls, name, signature, false, false);
-		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string sig) => MemberId (jclass, name, sig, true, false);
-		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => MemberId (jclass, name, sig, true, true);
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => MemberId ((Type) Deref (kls), name, signature, false, false);
+		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string sig) => MemberId ((Type) Deref (jclass), name, sig, true, false);
+		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => MemberId ((Type) Deref (jclass), name, sig, true, true);
 
 		static MemberInfo Member (IntPtr id)
 		{
@@ -314,8 +313,7 @@ namespace Android.Runtime {
 			object obj = Deref (instance);
 			if (obj.GetType () == typeof (object) || obj is System.Reflection.DispatchProxy)
 				return;
-			MethodBase ctor = FindMethod (obj.GetType (), "<init>", ParameterTypes (jniCtorSignature), false)
-				?? throw new MissingMemberException ("NoSuchMethodError: " + JavaName (obj.GetType ()) + ".<init>" + jniCtorSignature);
+			var ctor = (MethodBase) Member (MemberId (obj.GetType (), "<init>", jniCtorSignature, false, false));
 			Invoke (obj, ctor, Unpack (ctor, constructorParameters));
 		}
 
