@@ -240,7 +240,7 @@ namespace Android.Runtime {
 
 		static int ArgCount (IntPtr methodId) => ((MethodBase) Member (methodId)).GetParameters ().Length;
 
-		static object Invoke (object target, MethodBase method, object[] args)
+		internal static object Invoke (object target, MethodBase method, object[] args)
 		{
 			try {
 				return method.Invoke (target, args);

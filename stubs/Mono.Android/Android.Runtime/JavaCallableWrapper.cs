@@ -51,15 +51,12 @@ namespace Android.Runtime {
 			for (int i = 0; i < args.Length; i++)
 				native [i + 2] = args [i] != null && args [i].GetType ().IsPrimitive ? args [i] : Ref (args [i]);
 			try {
-				object result = handler.DynamicInvoke (native);
+				object result = JNIEnv.Invoke (handler.Target, handler.Method, native);
 				if (result is IntPtr handle && targetMethod.ReturnType != typeof (IntPtr)) {
 					created.Add (handle);
 					return JNIEnv.Deref (handle);
 				}
 				return result;
-			} catch (TargetInvocationException e) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
 			} finally {
 				created.ForEach (JNIEnv.DeleteLocalRef);
 			}
