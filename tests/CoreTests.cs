@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using Com.Bravenix.Avid.Library.Dalmenex;
 using Com.Bravenix.Avid.Library.Dalmenex.Session.Internal;
 using Xunit;
@@ -45,5 +46,16 @@ public class CoreTests {
 		Assert.Equal (new [] { MediaType.Display, MediaType.Video }, MediaType.Values ());
 		Assert.Equal ("DISPLAY", MediaType.Display.ToString ());
 		Assert.ThrowsAny<Exception> (() => MediaType.ValueOf ("AUDIO"));
+	}
+
+	// Android resolves every connector of an app class that implements a binding interface when it
+	// registers that class, so each must name a handler that exists.
+	[Fact]
+	public void InterfaceConnectorsNameTheirHandlers ()
+	{
+		var missing = typeof (AvidBridge).Assembly.GetExportedTypes ().Where (t => t.IsInterface).SelectMany (t => t.GetMethods ())
+			.Select (m => m.GetCustomAttribute<Android.Runtime.RegisterAttribute> ().Connector.Split (':'))
+			.Where (c => Type.GetType (c [1].Replace ('/', '+'))?.GetMethod (c [0], BindingFlags.Static | BindingFlags.NonPublic) == null);
+		Assert.Empty (missing.Select (c => c [0]));
 	}
 }
