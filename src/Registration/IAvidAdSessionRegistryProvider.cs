@@ -1,2 +1,0 @@
-namespace Com.Bravenix.Avid.Library.Dalmenex.Registration {
-}
