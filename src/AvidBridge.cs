@@ -63,9 +63,9 @@ namespace Com.Bravenix.Avid.Library.Dalmenex {
 
 		static IntPtr id_getAvidJs;
 		[Register ("APP_STATE_ACTIVE")]
-		public const string AppStateActive = (string) "active";
+		public const string AppStateActive = "active";
 		[Register ("APP_STATE_INACTIVE")]
-		public const string AppStateInactive = (string) "inactive";
+		public const string AppStateInactive = "inactive";
 		static IntPtr id_setAvidJs_Ljava_lang_String_;
 		public static unsafe string AvidJs {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex']/class[@name='AvidBridge']/method[@name='getAvidJs' and count(parameter)=0]"

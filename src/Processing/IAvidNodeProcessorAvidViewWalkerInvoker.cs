@@ -47,7 +47,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Processing {
 
 		public IAvidNodeProcessorAvidViewWalkerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -85,7 +85,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Processing {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_walkView_Landroid_view_View_Lcom_bravenix_avid_library_dalmenex_processing_IAvidNodeProcessor_Lorg_json_JSONObject_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_walkView_Landroid_view_View_Lcom_bravenix_avid_library_dalmenex_processing_IAvidNodeProcessor_Lorg_json_JSONObject_, __args);
 		}
 	}
 }

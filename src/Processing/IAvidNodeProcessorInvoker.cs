@@ -40,7 +40,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Processing {
 
 		public IAvidNodeProcessorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -70,7 +70,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Processing {
 				id_getState_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getState", "(Landroid/view/View;)Lorg/json/JSONObject;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getState_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod (Handle, id_getState_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_iterateChildren_Landroid_view_View_Lorg_json_JSONObject_Lcom_bravenix_avid_library_dalmenex_processing_IAvidNodeProcessor_IAvidViewWalker_Z;
@@ -102,7 +102,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Processing {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_iterateChildren_Landroid_view_View_Lorg_json_JSONObject_Lcom_bravenix_avid_library_dalmenex_processing_IAvidNodeProcessor_IAvidViewWalker_Z, __args);
+			JNIEnv.CallVoidMethod (Handle, id_iterateChildren_Landroid_view_View_Lorg_json_JSONObject_Lcom_bravenix_avid_library_dalmenex_processing_IAvidNodeProcessor_IAvidViewWalker_Z, __args);
 		}
 	}
 }

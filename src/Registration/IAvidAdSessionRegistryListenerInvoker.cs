@@ -61,7 +61,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Registration {
 			// GetObjectClass returns a local reference that is valid only in the current JNI
 			// frame. It is promoted to a global one for this object's lifetime, and the local is
 			// freed at once.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -101,7 +101,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Registration {
 			// The argument array lives on the stack and is valid only for this call.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registryHasActiveSessionsChanged_Lcom_bravenix_avid_library_dalmenex_registration_AvidAdSessionRegistry_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_registryHasActiveSessionsChanged_Lcom_bravenix_avid_library_dalmenex_registration_AvidAdSessionRegistry_, __args);
 		}
 
 		static Delegate cb_registryHasSessionsChanged_Lcom_bravenix_avid_library_dalmenex_registration_AvidAdSessionRegistry_;
@@ -128,7 +128,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Registration {
 				id_registryHasSessionsChanged_Lcom_bravenix_avid_library_dalmenex_registration_AvidAdSessionRegistry_ = JNIEnv.GetMethodID (class_ref, "registryHasSessionsChanged", "(Lcom/bravenix/avid/library/dalmenex/registration/AvidAdSessionRegistry;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registryHasSessionsChanged_Lcom_bravenix_avid_library_dalmenex_registration_AvidAdSessionRegistry_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_registryHasSessionsChanged_Lcom_bravenix_avid_library_dalmenex_registration_AvidAdSessionRegistry_, __args);
 		}
 	}
 
@@ -148,7 +148,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Registration {
 			JNIEnv.StartCreateInstance ("mono/com/bravenix/avid/library/dalmenex/registration/AvidAdSessionRegistryListenerImplementor", "()V"),
 			JniHandleOwnership.TransferLocalRef)
 		{
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -18,57 +18,57 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video
 
         // Metadata.xml XPath class reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.video']/class[@name='AvidVideoPlaybackListenerImpl']"
         [global::Android.Runtime.Register("AD_CLICK_THRU")]
-        public const string AdClickThru = (string)"AdClickThru";
+        public const string AdClickThru = "AdClickThru";
         [global::Android.Runtime.Register("AD_DURATION")]
-        public const string AdDuration = (string)"adDuration";
+        public const string AdDuration = "adDuration";
         [global::Android.Runtime.Register("AD_DURATION_CHANGE")]
-        public const string AdDurationChange = (string)"AdDurationChange";
+        public const string AdDurationChange = "AdDurationChange";
         [global::Android.Runtime.Register("AD_ENTERED_FULLSCREEN")]
-        public const string AdEnteredFullscreen = (string)"AdEnteredFullscreen";
+        public const string AdEnteredFullscreen = "AdEnteredFullscreen";
         [global::Android.Runtime.Register("AD_ERROR")]
-        public const string AdError = (string)"AdError";
+        public const string AdError = "AdError";
         [global::Android.Runtime.Register("AD_EXITED_FULLSCREEN")]
-        public const string AdExitedFullscreen = (string)"AdExitedFullscreen";
+        public const string AdExitedFullscreen = "AdExitedFullscreen";
         [global::Android.Runtime.Register("AD_EXPANDED_CHANGE")]
-        public const string AdExpandedChange = (string)"AdExpandedChange";
+        public const string AdExpandedChange = "AdExpandedChange";
         [global::Android.Runtime.Register("AD_IMPRESSION")]
-        public const string AdImpression = (string)"AdImpression";
+        public const string AdImpression = "AdImpression";
         [global::Android.Runtime.Register("AD_LOADED")]
-        public const string AdLoaded = (string)"AdLoaded";
+        public const string AdLoaded = "AdLoaded";
         [global::Android.Runtime.Register("AD_PAUSED")]
-        public const string AdPaused = (string)"AdPaused";
+        public const string AdPaused = "AdPaused";
         [global::Android.Runtime.Register("AD_PLAYING")]
-        public const string AdPlaying = (string)"AdPlaying";
+        public const string AdPlaying = "AdPlaying";
         [global::Android.Runtime.Register("AD_REMAINING_TIME")]
-        public const string AdRemainingTime = (string)"adRemainingTime";
+        public const string AdRemainingTime = "adRemainingTime";
         [global::Android.Runtime.Register("AD_SKIPPED")]
-        public const string AdSkipped = (string)"AdSkipped";
+        public const string AdSkipped = "AdSkipped";
         [global::Android.Runtime.Register("AD_STARTED")]
-        public const string AdStarted = (string)"AdStarted";
+        public const string AdStarted = "AdStarted";
         [global::Android.Runtime.Register("AD_STOPPED")]
-        public const string AdStopped = (string)"AdStopped";
+        public const string AdStopped = "AdStopped";
         [global::Android.Runtime.Register("AD_USER_ACCEPT_INVITATION")]
-        public const string AdUserAcceptInvitation = (string)"AdUserAcceptInvitation";
+        public const string AdUserAcceptInvitation = "AdUserAcceptInvitation";
         [global::Android.Runtime.Register("AD_USER_CLOSE")]
-        public const string AdUserClose = (string)"AdUserClose";
+        public const string AdUserClose = "AdUserClose";
         [global::Android.Runtime.Register("AD_USER_MINIMIZE")]
-        public const string AdUserMinimize = (string)"AdUserMinimize";
+        public const string AdUserMinimize = "AdUserMinimize";
         [global::Android.Runtime.Register("AD_VIDEO_COMPLETE")]
-        public const string AdVideoComplete = (string)"AdVideoComplete";
+        public const string AdVideoComplete = "AdVideoComplete";
         [global::Android.Runtime.Register("AD_VIDEO_FIRST_QUARTILE")]
-        public const string AdVideoFirstQuartile = (string)"AdVideoFirstQuartile";
+        public const string AdVideoFirstQuartile = "AdVideoFirstQuartile";
         [global::Android.Runtime.Register("AD_VIDEO_MIDPOINT")]
-        public const string AdVideoMidpoint = (string)"AdVideoMidpoint";
+        public const string AdVideoMidpoint = "AdVideoMidpoint";
         [global::Android.Runtime.Register("AD_VIDEO_START")]
-        public const string AdVideoStart = (string)"AdVideoStart";
+        public const string AdVideoStart = "AdVideoStart";
         [global::Android.Runtime.Register("AD_VIDEO_THIRD_QUARTILE")]
-        public const string AdVideoThirdQuartile = (string)"AdVideoThirdQuartile";
+        public const string AdVideoThirdQuartile = "AdVideoThirdQuartile";
         [global::Android.Runtime.Register("AD_VOLUME_CHANGE")]
-        public const string AdVolumeChange = (string)"AdVolumeChange";
+        public const string AdVolumeChange = "AdVolumeChange";
         [global::Android.Runtime.Register("MESSAGE")]
-        public const string Message = (string)"message";
+        public const string Message = "message";
         [global::Android.Runtime.Register("VOLUME")]
-        public const string Volume = (string)"volume";
+        public const string Volume = "volume";
         /// <summary>
         /// Holds the JNI class reference once FindClass has resolved it. It hides the base-class
         /// field so that each class caches its own Java class.

@@ -40,7 +40,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 
 		public IAvidVideoPlaybackListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -66,7 +66,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdClickThruEvent == IntPtr.Zero)
 				id_recordAdClickThruEvent = JNIEnv.GetMethodID (class_ref, "recordAdClickThruEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdClickThruEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdClickThruEvent);
 		}
 
 		static Delegate cb_recordAdCompleteEvent;
@@ -90,7 +90,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdCompleteEvent == IntPtr.Zero)
 				id_recordAdCompleteEvent = JNIEnv.GetMethodID (class_ref, "recordAdCompleteEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdCompleteEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdCompleteEvent);
 		}
 
 		static Delegate cb_recordAdDurationChangeEvent_Ljava_lang_String_Ljava_lang_String_;
@@ -121,7 +121,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdDurationChangeEvent_Ljava_lang_String_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdDurationChangeEvent_Ljava_lang_String_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
@@ -147,7 +147,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdEnteredFullscreenEvent == IntPtr.Zero)
 				id_recordAdEnteredFullscreenEvent = JNIEnv.GetMethodID (class_ref, "recordAdEnteredFullscreenEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdEnteredFullscreenEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdEnteredFullscreenEvent);
 		}
 
 		static Delegate cb_recordAdError_Ljava_lang_String_;
@@ -175,7 +175,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdError_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdError_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
@@ -200,7 +200,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdExitedFullscreenEvent == IntPtr.Zero)
 				id_recordAdExitedFullscreenEvent = JNIEnv.GetMethodID (class_ref, "recordAdExitedFullscreenEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdExitedFullscreenEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdExitedFullscreenEvent);
 		}
 
 		static Delegate cb_recordAdExpandedChangeEvent;
@@ -224,7 +224,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdExpandedChangeEvent == IntPtr.Zero)
 				id_recordAdExpandedChangeEvent = JNIEnv.GetMethodID (class_ref, "recordAdExpandedChangeEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdExpandedChangeEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdExpandedChangeEvent);
 		}
 
 		static Delegate cb_recordAdImpressionEvent;
@@ -248,7 +248,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdImpressionEvent == IntPtr.Zero)
 				id_recordAdImpressionEvent = JNIEnv.GetMethodID (class_ref, "recordAdImpressionEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdImpressionEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdImpressionEvent);
 		}
 
 		static Delegate cb_recordAdLoadedEvent;
@@ -272,7 +272,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdLoadedEvent == IntPtr.Zero)
 				id_recordAdLoadedEvent = JNIEnv.GetMethodID (class_ref, "recordAdLoadedEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdLoadedEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdLoadedEvent);
 		}
 
 		static Delegate cb_recordAdPausedEvent;
@@ -296,7 +296,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdPausedEvent == IntPtr.Zero)
 				id_recordAdPausedEvent = JNIEnv.GetMethodID (class_ref, "recordAdPausedEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdPausedEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdPausedEvent);
 		}
 
 		static Delegate cb_recordAdPlayingEvent;
@@ -320,7 +320,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdPlayingEvent == IntPtr.Zero)
 				id_recordAdPlayingEvent = JNIEnv.GetMethodID (class_ref, "recordAdPlayingEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdPlayingEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdPlayingEvent);
 		}
 
 		static Delegate cb_recordAdSkippedEvent;
@@ -344,7 +344,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdSkippedEvent == IntPtr.Zero)
 				id_recordAdSkippedEvent = JNIEnv.GetMethodID (class_ref, "recordAdSkippedEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdSkippedEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdSkippedEvent);
 		}
 
 		static Delegate cb_recordAdStartedEvent;
@@ -368,7 +368,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdStartedEvent == IntPtr.Zero)
 				id_recordAdStartedEvent = JNIEnv.GetMethodID (class_ref, "recordAdStartedEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdStartedEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdStartedEvent);
 		}
 
 		static Delegate cb_recordAdStoppedEvent;
@@ -392,7 +392,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdStoppedEvent == IntPtr.Zero)
 				id_recordAdStoppedEvent = JNIEnv.GetMethodID (class_ref, "recordAdStoppedEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdStoppedEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdStoppedEvent);
 		}
 
 		static Delegate cb_recordAdUserAcceptInvitationEvent;
@@ -416,7 +416,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdUserAcceptInvitationEvent == IntPtr.Zero)
 				id_recordAdUserAcceptInvitationEvent = JNIEnv.GetMethodID (class_ref, "recordAdUserAcceptInvitationEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdUserAcceptInvitationEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdUserAcceptInvitationEvent);
 		}
 
 		static Delegate cb_recordAdUserCloseEvent;
@@ -440,7 +440,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdUserCloseEvent == IntPtr.Zero)
 				id_recordAdUserCloseEvent = JNIEnv.GetMethodID (class_ref, "recordAdUserCloseEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdUserCloseEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdUserCloseEvent);
 		}
 
 		static Delegate cb_recordAdUserMinimizeEvent;
@@ -464,7 +464,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdUserMinimizeEvent == IntPtr.Zero)
 				id_recordAdUserMinimizeEvent = JNIEnv.GetMethodID (class_ref, "recordAdUserMinimizeEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdUserMinimizeEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdUserMinimizeEvent);
 		}
 
 		static Delegate cb_recordAdVideoFirstQuartileEvent;
@@ -488,7 +488,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdVideoFirstQuartileEvent == IntPtr.Zero)
 				id_recordAdVideoFirstQuartileEvent = JNIEnv.GetMethodID (class_ref, "recordAdVideoFirstQuartileEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdVideoFirstQuartileEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdVideoFirstQuartileEvent);
 		}
 
 		static Delegate cb_recordAdVideoMidpointEvent;
@@ -512,7 +512,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdVideoMidpointEvent == IntPtr.Zero)
 				id_recordAdVideoMidpointEvent = JNIEnv.GetMethodID (class_ref, "recordAdVideoMidpointEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdVideoMidpointEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdVideoMidpointEvent);
 		}
 
 		static Delegate cb_recordAdVideoStartEvent;
@@ -536,7 +536,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdVideoStartEvent == IntPtr.Zero)
 				id_recordAdVideoStartEvent = JNIEnv.GetMethodID (class_ref, "recordAdVideoStartEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdVideoStartEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdVideoStartEvent);
 		}
 
 		static Delegate cb_recordAdVideoThirdQuartileEvent;
@@ -560,7 +560,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 		{
 			if (id_recordAdVideoThirdQuartileEvent == IntPtr.Zero)
 				id_recordAdVideoThirdQuartileEvent = JNIEnv.GetMethodID (class_ref, "recordAdVideoThirdQuartileEvent", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdVideoThirdQuartileEvent);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdVideoThirdQuartileEvent);
 		}
 
 		static Delegate cb_recordAdVolumeChangeEvent_Ljava_lang_Integer_;
@@ -587,7 +587,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Video {
 				id_recordAdVolumeChangeEvent_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "recordAdVolumeChangeEvent", "(Ljava/lang/Integer;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordAdVolumeChangeEvent_Ljava_lang_Integer_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_recordAdVolumeChangeEvent_Ljava_lang_Integer_, __args);
 		}
 	}
 }

@@ -172,7 +172,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal {
 			global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/bravenix/avid/library/dalmenex/session/internal/InternalAvidAdSessionListenerImplementor", "()V"),
 			JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			// sender is assigned after the Java constructor has run, so any callback arriving
 			// during construction would see a null sender.
 			this.sender = sender;

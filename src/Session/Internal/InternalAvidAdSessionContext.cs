@@ -8,40 +8,40 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal {
 	public class InternalAvidAdSessionContext : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='AVID_API_LEVEL']"
 		[Register ("AVID_API_LEVEL")]
-		public const string AvidApiLevel = (string) "2";
+		public const string AvidApiLevel = "2";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='AVID_STUB_MODE']"
 		[Register ("AVID_STUB_MODE")]
-		public const string AvidStubMode = (string) "stub";
+		public const string AvidStubMode = "stub";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_AVID_AD_SESSION_ID']"
 		[Register ("CONTEXT_AVID_AD_SESSION_ID")]
-		public const string ContextAvidAdSessionId = (string) "avidAdSessionId";
+		public const string ContextAvidAdSessionId = "avidAdSessionId";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_AVID_AD_SESSION_TYPE']"
 		[Register ("CONTEXT_AVID_AD_SESSION_TYPE")]
-		public const string ContextAvidAdSessionType = (string) "avidAdSessionType";
+		public const string ContextAvidAdSessionType = "avidAdSessionType";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_AVID_API_LEVEL']"
 		[Register ("CONTEXT_AVID_API_LEVEL")]
-		public const string ContextAvidApiLevel = (string) "avidApiLevel";
+		public const string ContextAvidApiLevel = "avidApiLevel";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_AVID_LIBRARY_VERSION']"
 		[Register ("CONTEXT_AVID_LIBRARY_VERSION")]
-		public const string ContextAvidLibraryVersion = (string) "avidLibraryVersion";
+		public const string ContextAvidLibraryVersion = "avidLibraryVersion";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_BUNDLE_IDENTIFIER']"
 		[Register ("CONTEXT_BUNDLE_IDENTIFIER")]
-		public const string ContextBundleIdentifier = (string) "bundleIdentifier";
+		public const string ContextBundleIdentifier = "bundleIdentifier";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_IS_DEFERRED']"
 		[Register ("CONTEXT_IS_DEFERRED")]
-		public const string ContextIsDeferred = (string) "isDeferred";
+		public const string ContextIsDeferred = "isDeferred";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_MEDIA_TYPE']"
 		[Register ("CONTEXT_MEDIA_TYPE")]
-		public const string ContextMediaType = (string) "mediaType";
+		public const string ContextMediaType = "mediaType";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_MODE']"
 		[Register ("CONTEXT_MODE")]
-		public const string ContextMode = (string) "mode";
+		public const string ContextMode = "mode";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_PARTNER']"
 		[Register ("CONTEXT_PARTNER")]
-		public const string ContextPartner = (string) "partner";
+		public const string ContextPartner = "partner";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bravenix.avid.library.dalmenex.session.internal']/class[@name='InternalAvidAdSessionContext']/field[@name='CONTEXT_PARTNER_VERSION']"
 		[Register ("CONTEXT_PARTNER_VERSION")]
-		public const string ContextPartnerVersion = (string) "partnerVersion";
+		public const string ContextPartnerVersion = "partnerVersion";
 		/// <summary>
 		/// Holds the global class reference that FindClass fills on first use and reuses after.
 		/// </summary>

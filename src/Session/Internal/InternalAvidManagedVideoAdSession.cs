@@ -59,9 +59,9 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 				// A managed subclass needs its own Java callable wrapper class to be instantiated,
 				// so construction goes by the runtime type and signature instead of the cached
 				// constructor ID of this class.
-				if (((object) this).GetType () != typeof (InternalAvidManagedVideoAdSession)) {
+				if (GetType () != typeof (InternalAvidManagedVideoAdSession)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;Ljava/lang/String;Lcom/bravenix/avid/library/dalmenex/session/ExternalAvidAdSessionContext;)V", __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/String;Lcom/bravenix/avid/library/dalmenex/session/ExternalAvidAdSessionContext;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;Lcom/bravenix/avid/library/dalmenex/session/ExternalAvidAdSessionContext;)V", __args);
 					return;
@@ -125,7 +125,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 					// When the object is exactly this type the call is virtual; a subclass goes
 					// through CallNonvirtualObjectMethod on ThresholdClass so a managed override
 					// calling base does not loop back into itself.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Video.AvidVideoPlaybackListenerImpl> (JNIEnv.CallObjectMethod  (Handle, id_getAvidVideoPlaybackListener), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Video.AvidVideoPlaybackListenerImpl> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAvidVideoPlaybackListener", "()Lcom/bravenix/avid/library/dalmenex/video/AvidVideoPlaybackListenerImpl;")), JniHandleOwnership.TransferLocalRef);
@@ -165,7 +165,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 
 					// The returned local reference is owned by the new wrapper through
 					// TransferLocalRef, so it is not deleted here.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.MediaType> (JNIEnv.CallObjectMethod  (Handle, id_getMediaType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.MediaType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMediaType", "()Lcom/bravenix/avid/library/dalmenex/session/internal/MediaType;")), JniHandleOwnership.TransferLocalRef);
@@ -204,7 +204,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 
 					// Virtual call for the exact type, non-virtual call on ThresholdClass for
 					// subclasses, which prevents infinite recursion through a managed override.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.SessionType> (JNIEnv.CallObjectMethod  (Handle, id_getSessionType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.SessionType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSessionType", "()Lcom/bravenix/avid/library/dalmenex/session/internal/SessionType;")), JniHandleOwnership.TransferLocalRef);

@@ -56,9 +56,9 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 				__args [2] = new JValue (avidAdSessionContext);
 				// Subclasses are built through their own generated Java class, found from the
 				// runtime type, because the cached constructor ID belongs only to this class.
-				if (((object) this).GetType () != typeof (InternalAvidVideoAdSession)) {
+				if (GetType () != typeof (InternalAvidVideoAdSession)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;Ljava/lang/String;Lcom/bravenix/avid/library/dalmenex/session/ExternalAvidAdSessionContext;)V", __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/String;Lcom/bravenix/avid/library/dalmenex/session/ExternalAvidAdSessionContext;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;Lcom/bravenix/avid/library/dalmenex/session/ExternalAvidAdSessionContext;)V", __args);
 					return;
@@ -115,7 +115,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 
 					// Exact type calls virtually; subclasses call non-virtually on this class so a
 					// base call from an override does not recurse.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.MediaType> (JNIEnv.CallObjectMethod  (Handle, id_getMediaType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.MediaType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMediaType", "()Lcom/bravenix/avid/library/dalmenex/session/internal/MediaType;")), JniHandleOwnership.TransferLocalRef);
@@ -152,7 +152,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 
 					// Same dispatch rule as MediaType: virtual for the exact type, non-virtual
 					// through ThresholdClass for subclasses.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.SessionType> (JNIEnv.CallObjectMethod  (Handle, id_getSessionType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.SessionType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSessionType", "()Lcom/bravenix/avid/library/dalmenex/session/internal/SessionType;")), JniHandleOwnership.TransferLocalRef);

@@ -44,9 +44,9 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 			try {
 				// A managed subclass is instantiated through its own Java class found by runtime
 				// type, since the cached no-argument constructor ID applies only to this class.
-				if (((object) this).GetType () != typeof (ObstructionsWhiteList)) {
+				if (GetType () != typeof (ObstructionsWhiteList)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (((object) this).GetType (), "()V"),
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;
@@ -100,7 +100,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 
 					// Exact type calls virtually; subclasses use the non-virtual call on
 					// ThresholdClass to avoid recursing into an override.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Android.Runtime.JavaList<global::Com.Bravenix.Avid.Library.Dalmenex.Weakreference.AvidView>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getWhiteList), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Android.Runtime.JavaList<global::Com.Bravenix.Avid.Library.Dalmenex.Weakreference.AvidView>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWhiteList", "()Ljava/util/ArrayList;")), JniHandleOwnership.TransferLocalRef);
@@ -147,7 +147,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 
 				// Virtual dispatch only when the runtime type is exactly this class; otherwise
 				// non-virtual on ThresholdClass.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_add_Landroid_view_View_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(Landroid/view/View;)V"), __args);
@@ -191,7 +191,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal
 				bool __ret;
 				// Same dispatch rule as Add, so a managed override of Contains can call the base
 				// without looping.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallBooleanMethod  (Handle, id_contains_Landroid_view_View_, __args);
 				else
 					__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "contains", "(Landroid/view/View;)Z"), __args);

@@ -144,7 +144,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Walking.Async {
 					id_onTaskCompleted_Lcom_bravenix_avid_library_dalmenex_walking_async_AvidAsyncTask_ = JNIEnv.GetMethodID (class_ref, "onTaskCompleted", "(Lcom/bravenix/avid/library/dalmenex/walking/async/AvidAsyncTask;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (task);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onTaskCompleted_Lcom_bravenix_avid_library_dalmenex_walking_async_AvidAsyncTask_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onTaskCompleted_Lcom_bravenix_avid_library_dalmenex_walking_async_AvidAsyncTask_, __args);
 			}
 
 		}

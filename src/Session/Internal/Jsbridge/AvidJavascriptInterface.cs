@@ -99,7 +99,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.Jsbridge {
 			{
 				if (id_onAvidAdSessionContextInvoked == IntPtr.Zero)
 					id_onAvidAdSessionContextInvoked = JNIEnv.GetMethodID (class_ref, "onAvidAdSessionContextInvoked", "()V");
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onAvidAdSessionContextInvoked);
+				JNIEnv.CallVoidMethod  (Handle, id_onAvidAdSessionContextInvoked);
 			}
 
 		}

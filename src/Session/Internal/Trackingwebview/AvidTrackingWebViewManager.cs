@@ -124,9 +124,9 @@ using Android.Runtime;
 					// non-virtual call to the Java implementation, so a managed override that
 					// calls base does not dispatch back into itself.
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_injectJavaScriptResource_Ljava_lang_String_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_injectJavaScriptResource_Ljava_lang_String_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "injectJavaScriptResource", "(Ljava/lang/String;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "injectJavaScriptResource", "(Ljava/lang/String;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_javaScriptResource);
 				}
@@ -158,9 +158,9 @@ using Android.Runtime;
 				try {
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadHTML);
+						JNIEnv.CallVoidMethod (Handle, id_loadHTML);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadHTML", "()V"));
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadHTML", "()V"));
 				} finally {
 				}
 			}
@@ -195,9 +195,9 @@ using Android.Runtime;
 				try {
 
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_webViewDidLoadData);
+						JNIEnv.CallVoidMethod (Handle, id_webViewDidLoadData);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "webViewDidLoadData", "()V"));
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "webViewDidLoadData", "()V"));
 				} finally {
 				}
 			}

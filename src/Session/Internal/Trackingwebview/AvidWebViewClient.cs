@@ -150,7 +150,7 @@ using Android.Runtime;
 						id_webViewDidLoadData = JNIEnv.GetMethodID (class_ref, "webViewDidLoadData", "()V");
 					// Always a virtual call, since the wrapped object is Java-only and there is no
 					// managed base implementation to bypass.
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_webViewDidLoadData);
+					JNIEnv.CallVoidMethod  (Handle, id_webViewDidLoadData);
 				}
 
 			}

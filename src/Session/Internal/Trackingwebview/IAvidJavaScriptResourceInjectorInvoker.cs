@@ -40,7 +40,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.Trackingwebview {
 
 		public IAvidJavaScriptResourceInjectorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -70,7 +70,7 @@ namespace Com.Bravenix.Avid.Library.Dalmenex.Session.Internal.Trackingwebview {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_injectJavaScriptResource_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_injectJavaScriptResource_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 	}
